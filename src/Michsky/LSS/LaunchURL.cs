@@ -2,7 +2,6 @@ using System;
 using IL2CPP = Il2CppInterop.Runtime.IL2CPP;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Injection;
 using UnityEngine;
 
 namespace Michsky.LSS;
