@@ -125,6 +125,17 @@ public class BackgroundsChanger : MonoBehaviour
     Il2CppException.RaiseExceptionIfNecessary(d);
   }
 
+  [CallerCount(0)]
+  public unsafe void Counter(int value)
+  {
+    IntPtr d = default;
+    // A value argument is passed as a pointer to the value.
+    IntPtr* ptr = stackalloc IntPtr[1];
+    *ptr = (IntPtr)(&value);
+    IL2CPP.il2cpp_runtime_invoke(BackgroundsChanger.NativeMethodInfoPtr_Counter_Private_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref d);
+    Il2CppException.RaiseExceptionIfNecessary(d);
+  }
+
   [CallerCount(0),
   CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 840069, XrefRangeEnd = 840070, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
   public unsafe BackgroundsChanger() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BackgroundsChanger>.NativeClassPtr))

@@ -298,8 +298,6 @@ public class CFX_AutoDestructShuriken : MonoBehaviour
 			CFX_AutoDestructShuriken._CheckIfAlive_d__2.NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CFX_AutoDestructShuriken._CheckIfAlive_d__2>.NativeClassPtr, "<>2__current");
 			CFX_AutoDestructShuriken._CheckIfAlive_d__2.NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CFX_AutoDestructShuriken._CheckIfAlive_d__2>.NativeClassPtr, "<>4__this");
 			CFX_AutoDestructShuriken._CheckIfAlive_d__2.NativeFieldInfoPtr__ps_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CFX_AutoDestructShuriken._CheckIfAlive_d__2>.NativeClassPtr, "<ps>5__2");
-			// The Int32 constructor handle is resolved here but no member of this proxy invokes
-			// it.
 			CFX_AutoDestructShuriken._CheckIfAlive_d__2.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CFX_AutoDestructShuriken._CheckIfAlive_d__2>.NativeClassPtr, 100663392);
 			CFX_AutoDestructShuriken._CheckIfAlive_d__2.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CFX_AutoDestructShuriken._CheckIfAlive_d__2>.NativeClassPtr, 100663393);
 			CFX_AutoDestructShuriken._CheckIfAlive_d__2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CFX_AutoDestructShuriken._CheckIfAlive_d__2>.NativeClassPtr, 100663394);
@@ -310,6 +308,17 @@ public class CFX_AutoDestructShuriken : MonoBehaviour
 
 		public _CheckIfAlive_d__2(IntPtr pointer) : base(pointer)
 		{
+		}
+
+		[CallerCount(0)]
+		public unsafe _CheckIfAlive_d__2(int state) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CFX_AutoDestructShuriken._CheckIfAlive_d__2>.NativeClassPtr))
+		{
+			// The native constructor runs on the new object with the coroutine's starting state.
+			IntPtr* ptr = stackalloc IntPtr[1];
+			*ptr = (IntPtr)(&state);
+			IntPtr intPtr = default(IntPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CFX_AutoDestructShuriken._CheckIfAlive_d__2.NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
 		private static readonly IntPtr NativeFieldInfoPtr___1__state;

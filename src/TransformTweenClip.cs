@@ -43,8 +43,15 @@ public class TransformTweenClip : PlayableAsset
 		{
 			nint fieldPtr = (nint)((byte*)(nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TransformTweenClip.NativeFieldInfoPtr_startLocation));
 			// Boxing copies the struct out of the native field, so changes to the returned value
-			// never reach the clip, and no setter exists.
+			// never reach the clip. The setter copies a value back into the field.
 			return new ExposedReference<Transform>(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ExposedReference<Transform>>.NativeClassPtr, fieldPtr));
+		}
+		set
+		{
+			nint fieldPtr = (nint)((byte*)(nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TransformTweenClip.NativeFieldInfoPtr_startLocation));
+			uint align = 0;
+			int size = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_value_size(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ExposedReference<Transform>>.NativeClassPtr, ref align);
+			Buffer.MemoryCopy((void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)value)), (void*)fieldPtr, size, size);
 		}
 	}
 
@@ -54,6 +61,13 @@ public class TransformTweenClip : PlayableAsset
 		{
 			nint fieldPtr = (nint)((byte*)(nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TransformTweenClip.NativeFieldInfoPtr_endLocation));
 			return new ExposedReference<Transform>(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ExposedReference<Transform>>.NativeClassPtr, fieldPtr));
+		}
+		set
+		{
+			nint fieldPtr = (nint)((byte*)(nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TransformTweenClip.NativeFieldInfoPtr_endLocation));
+			uint align = 0;
+			int size = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_value_size(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ExposedReference<Transform>>.NativeClassPtr, ref align);
+			Buffer.MemoryCopy((void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)value)), (void*)fieldPtr, size, size);
 		}
 	}
 
@@ -70,6 +84,21 @@ public class TransformTweenClip : PlayableAsset
 			// The native call returns a boxed ClipCaps, which is unboxed and read here.
 			return *(ClipCaps*)(void*)IL2CPP.il2cpp_object_unbox(returnValue);
 		}
+	}
+
+	[CallerCount(0)]
+	public override unsafe Playable CreatePlayable(PlayableGraph graph, GameObject owner)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this));
+		nint exc = default(nint);
+		// The graph is a value and goes as a pointer to it; the owner goes as its object pointer.
+		nint* intPtr = stackalloc nint[2];
+		*intPtr = (nint)(&graph);
+		intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)owner);
+		// The override for the native object's own class is invoked.
+		nint returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), TransformTweenClip.NativeMethodInfoPtr_CreatePlayable_Public_Virtual_Playable_PlayableGraph_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)), (void**)intPtr, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(Playable*)(void*)IL2CPP.il2cpp_object_unbox(returnValue);
 	}
 
 	/// <summary>

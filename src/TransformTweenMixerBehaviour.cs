@@ -3,6 +3,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using UnityEngine;
 using UnityEngine.Playables;
 
 /// <summary>
@@ -35,6 +36,81 @@ public class TransformTweenMixerBehaviour : PlayableBehaviour
     {
       *(bool*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TransformTweenMixerBehaviour.NativeFieldInfoPtr_m_FirstFrameHappened)) = value;
     }
+  }
+
+  [CallerCount(0)]
+  public override unsafe void ProcessFrame(Playable playable, FrameData info, Il2CppSystem.Object playerData)
+  {
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+    IntPtr d = default;
+    // The playable and the frame data are values and go as pointers to them; the player data goes
+    // as its object pointer.
+    IntPtr* ptr = stackalloc IntPtr[3];
+    *ptr = (IntPtr)(&playable);
+    ptr[1] = (IntPtr)(&info);
+    ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(playerData);
+    // Virtual, so the override for the native object's own class is invoked.
+    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TransformTweenMixerBehaviour.NativeMethodInfoPtr_ProcessFrame_Public_Virtual_Void_Playable_FrameData_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref d);
+    Il2CppException.RaiseExceptionIfNecessary(d);
+  }
+
+  [CallerCount(0)]
+  public override unsafe void OnPlayableDestroy(Playable playable)
+  {
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+    IntPtr d = default;
+    IntPtr* ptr = stackalloc IntPtr[1];
+    *ptr = (IntPtr)(&playable);
+    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TransformTweenMixerBehaviour.NativeMethodInfoPtr_OnPlayableDestroy_Public_Virtual_Void_Playable_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref d);
+    Il2CppException.RaiseExceptionIfNecessary(d);
+  }
+
+  [CallerCount(0)]
+  public static unsafe Quaternion AddQuaternions(Quaternion first, Quaternion second)
+  {
+    IntPtr d = default;
+    // Static, so no object is passed. Each value argument goes as a pointer to the value, and the
+    // boxed result is unboxed.
+    IntPtr* ptr = stackalloc IntPtr[2];
+    *ptr = (IntPtr)(&first);
+    ptr[1] = (IntPtr)(&second);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(TransformTweenMixerBehaviour.NativeMethodInfoPtr_AddQuaternions_Private_Static_Quaternion_Quaternion_Quaternion_0, IntPtr.Zero, (void**)ptr, ref d);
+    Il2CppException.RaiseExceptionIfNecessary(d);
+    return *(Quaternion*)IL2CPP.il2cpp_object_unbox(result);
+  }
+
+  [CallerCount(0)]
+  public static unsafe Quaternion ScaleQuaternion(Quaternion rotation, float multiplier)
+  {
+    IntPtr d = default;
+    IntPtr* ptr = stackalloc IntPtr[2];
+    *ptr = (IntPtr)(&rotation);
+    ptr[1] = (IntPtr)(&multiplier);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(TransformTweenMixerBehaviour.NativeMethodInfoPtr_ScaleQuaternion_Private_Static_Quaternion_Quaternion_Single_0, IntPtr.Zero, (void**)ptr, ref d);
+    Il2CppException.RaiseExceptionIfNecessary(d);
+    return *(Quaternion*)IL2CPP.il2cpp_object_unbox(result);
+  }
+
+  [CallerCount(0)]
+  public static unsafe float QuaternionMagnitude(Quaternion rotation)
+  {
+    IntPtr d = default;
+    IntPtr* ptr = stackalloc IntPtr[1];
+    *ptr = (IntPtr)(&rotation);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(TransformTweenMixerBehaviour.NativeMethodInfoPtr_QuaternionMagnitude_Private_Static_Single_Quaternion_0, IntPtr.Zero, (void**)ptr, ref d);
+    Il2CppException.RaiseExceptionIfNecessary(d);
+    return *(float*)IL2CPP.il2cpp_object_unbox(result);
+  }
+
+  [CallerCount(0)]
+  public static unsafe Quaternion NormalizeQuaternion(Quaternion rotation)
+  {
+    IntPtr d = default;
+    IntPtr* ptr = stackalloc IntPtr[1];
+    *ptr = (IntPtr)(&rotation);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(TransformTweenMixerBehaviour.NativeMethodInfoPtr_NormalizeQuaternion_Private_Static_Quaternion_Quaternion_0, IntPtr.Zero, (void**)ptr, ref d);
+    Il2CppException.RaiseExceptionIfNecessary(d);
+    return *(Quaternion*)IL2CPP.il2cpp_object_unbox(result);
   }
 
   [CallerCount(200),

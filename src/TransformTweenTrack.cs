@@ -13,6 +13,23 @@ using UnityEngine.Timeline;
 /// </summary>
 public class TransformTweenTrack : TrackAsset
 {
+  [CallerCount(0)]
+  public override unsafe Playable CreateTrackMixer(PlayableGraph graph, GameObject go, int inputCount)
+  {
+    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+    IntPtr d = default;
+    // The graph and the input count are values and go as pointers to them; go goes as its object
+    // pointer.
+    IntPtr* ptr = stackalloc IntPtr[3];
+    *ptr = (IntPtr)(&graph);
+    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(go);
+    ptr[2] = (IntPtr)(&inputCount);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TransformTweenTrack.NativeMethodInfoPtr_CreateTrackMixer_Public_Virtual_Playable_PlayableGraph_GameObject_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref d);
+    Il2CppException.RaiseExceptionIfNecessary(d);
+    // The native side returns the Playable boxed.
+    return *(Playable*)IL2CPP.il2cpp_object_unbox(result);
+  }
+
   [CallerCount(0),
   CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 840025, XrefRangeEnd = 840026, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
   public override unsafe void GatherProperties(PlayableDirector director, IPropertyCollector driver)

@@ -162,6 +162,19 @@ public class csMouseOrbit : MonoBehaviour
 	}
 
 	[CallerCount(0)]
+	public unsafe static float ClampAngle(float angle, float min, float max)
+	{
+		IntPtr* ptr = stackalloc IntPtr[3];
+		*ptr = (IntPtr)(&angle);
+		ptr[1] = (IntPtr)(&min);
+		ptr[2] = (IntPtr)(&max);
+		IntPtr intPtr = default(IntPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(csMouseOrbit.NativeMethodInfoPtr_ClampAngle_Private_Single_Single_Single_Single_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		return *(float*)IL2CPP.il2cpp_object_unbox(intPtr2);
+	}
+
+	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 839821, XrefRangeEnd = 839822, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe csMouseOrbit()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<csMouseOrbit>.NativeClassPtr))

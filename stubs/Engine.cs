@@ -111,6 +111,32 @@ namespace UnityEngine
             this.z = z;
         }
     }
+
+    public struct Quaternion
+    {
+        public float x, y, z, w;
+
+        public Quaternion(float x, float y, float z, float w)
+        {
+            this.x = x;
+            this.y = y;
+            this.z = z;
+            this.w = w;
+        }
+    }
+
+    public struct Color
+    {
+        public float r, g, b, a;
+
+        public Color(float r, float g, float b, float a)
+        {
+            this.r = r;
+            this.g = g;
+            this.b = b;
+            this.a = a;
+        }
+    }
 }
 
 namespace UnityEngine.UI
@@ -155,6 +181,24 @@ namespace UnityEngine.UI
 
 namespace UnityEngine.Playables
 {
+    public struct Playable
+    {
+        public IntPtr handle;
+        public uint version;
+    }
+
+    public struct PlayableGraph
+    {
+        public IntPtr handle;
+        public uint version;
+    }
+
+    public struct FrameData
+    {
+        public ulong frameId;
+        public float weight;
+    }
+
     public class PlayableDirector : Object
     {
         public PlayableDirector(IntPtr pointer) : base(pointer)
@@ -167,11 +211,22 @@ namespace UnityEngine.Playables
         protected PlayableAsset(IntPtr pointer) : base(pointer)
         {
         }
+
+        public abstract Playable CreatePlayable(PlayableGraph graph, GameObject owner);
     }
 
     public abstract class PlayableBehaviour : Il2CppSystem.Object
     {
         protected PlayableBehaviour(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        // The engine's own ProcessFrame and OnPlayableDestroy do nothing.
+        public virtual void ProcessFrame(Playable playable, FrameData info, Il2CppSystem.Object playerData)
+        {
+        }
+
+        public virtual void OnPlayableDestroy(Playable playable)
         {
         }
     }
@@ -206,6 +261,8 @@ namespace UnityEngine.Timeline
         }
 
         public abstract void GatherProperties(PlayableDirector director, IPropertyCollector driver);
+
+        public abstract Playable CreateTrackMixer(PlayableGraph graph, GameObject go, int inputCount);
     }
 }
 

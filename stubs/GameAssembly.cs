@@ -119,6 +119,9 @@ public static unsafe class GameAssembly
         Barriers.Add((obj, targetAddress, gcObj));
     }
 
+    // Every value type fits one slot.
+    public static int il2cpp_class_value_size(IntPtr klass, ref uint align) => SlotSize;
+
     public static IntPtr il2cpp_value_box(IntPtr klass, IntPtr data)
     {
         IntPtr box = Allocate(klass, HeaderSize + SlotSize);

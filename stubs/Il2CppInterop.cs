@@ -104,6 +104,8 @@ namespace Il2CppInterop.Runtime
 
         public static void il2cpp_gc_wbarrier_set_field(IntPtr obj, IntPtr targetAddress, IntPtr gcObj) => GameAssembly.il2cpp_gc_wbarrier_set_field(obj, targetAddress, gcObj);
 
+        public static int il2cpp_class_value_size(IntPtr klass, ref uint align) => GameAssembly.il2cpp_class_value_size(klass, ref align);
+
         public static IntPtr il2cpp_value_box(IntPtr klass, IntPtr data) => GameAssembly.il2cpp_value_box(klass, data);
 
         public static IntPtr il2cpp_object_unbox(IntPtr obj) => GameAssembly.il2cpp_object_unbox(obj);

@@ -39,7 +39,11 @@ public unsafe class JobTests
         changer.Start();
         changer.Update();
         changer.OnGUI();
-        Assert.Equal(Native.Methods<BackgroundsChanger>(100663331, 100663327, 100663328, 100663329), Native.Invoked(changer));
+        int counted = 0;
+        GameAssembly.Define(Native.Method<BackgroundsChanger>(100663330), 1, (self, args) => counted = *(int*)args[0]);
+        changer.Counter(7);
+        Assert.Equal(7, counted);
+        Assert.Equal(Native.Methods<BackgroundsChanger>(100663331, 100663327, 100663328, 100663329, 100663330), Native.Invoked(changer));
     }
 
     [Fact]
@@ -126,6 +130,12 @@ public unsafe class JobTests
         routine.System_Collections_IEnumerator_Reset();
         routine.System_IDisposable_Dispose();
         Assert.Equal(Native.Methods<Routine>(100663394, 100663395, 100663397, 100663396, 100663393), Native.Invoked(routine));
+
+        // The game's constructor stores the state it is given.
+        GameAssembly.Define(Native.Method<Routine>(100663392), 1, (self, args) => *Native.Field<int>(new Routine(self), "<>1__state") = *(int*)args[0]);
+        var started = new Routine(-2);
+        Assert.Equal(-2, started.__1__state);
+        Assert.Equal(Native.Methods<Routine>(100663392), Native.Invoked(started));
     }
 
     [Fact]
@@ -226,10 +236,23 @@ public unsafe class JobTests
         ExposedReference<Transform> start = clip.startLocation, end = clip.endLocation;
         *Native.Field<long>(clip, "startLocation") = 13;
         Assert.Equal((11L, 12L), (*(long*)IL2CPP.il2cpp_object_unbox(start.Pointer), *(long*)IL2CPP.il2cpp_object_unbox(end.Pointer)));
+        clip.startLocation = end;
+        clip.endLocation = start;
+        Assert.Equal((12L, 11L), (*Native.Field<long>(clip, "startLocation"), *Native.Field<long>(clip, "endLocation")));
 
         GameAssembly.Define(Native.Method<TransformTweenClip>(100663314), 0, (self, args) => GameAssembly.Box(ClipCaps.Blending | ClipCaps.Looping));
         Assert.Equal(ClipCaps.Blending | ClipCaps.Looping, clip.clipCaps);
-        Assert.Equal(Native.Methods<TransformTweenClip>(100663316, 100663314), Native.Invoked(clip));
+
+        var graph = new PlayableGraph { handle = 5, version = 6 };
+        var owner = new GameObject(Native.New("GameObject"));
+        (PlayableGraph, IntPtr) created = default;
+        GameAssembly.Define(Native.Method<TransformTweenClip>(100663315), 2, (self, args) =>
+        {
+            created = (*(PlayableGraph*)args[0], args[1]);
+            return GameAssembly.Box(new Playable { handle = 7, version = 8 });
+        });
+        Assert.Equal((new Playable { handle = 7, version = 8 }, graph, owner.Pointer), (clip.CreatePlayable(graph, owner), created.Item1, created.Item2));
+        Assert.Equal(Native.Methods<TransformTweenClip>(100663316, 100663314, 100663315), Native.Invoked(clip));
     }
 
     [Fact]
@@ -239,7 +262,35 @@ public unsafe class JobTests
         mixer.m_FirstFrameHappened = true;
         Assert.True(*Native.Field<bool>(mixer, "m_FirstFrameHappened"));
         Assert.True(mixer.m_FirstFrameHappened);
-        Assert.Equal(Native.Methods<TransformTweenMixerBehaviour>(100663323), Native.Invoked(mixer));
+
+        var playable = new Playable { handle = 1, version = 2 };
+        var frame = new FrameData { frameId = 3, weight = 0.5f };
+        var data = new Il2CppSystem.Object(Native.New("Object"));
+        (Playable, FrameData, IntPtr) processed = default;
+        Playable destroyed = default;
+        GameAssembly.Define(Native.Method<TransformTweenMixerBehaviour>(100663317), 3, (self, args) => { processed = (*(Playable*)args[0], *(FrameData*)args[1], args[2]); return IntPtr.Zero; });
+        GameAssembly.Define(Native.Method<TransformTweenMixerBehaviour>(100663318), 1, (self, args) => { destroyed = *(Playable*)args[0]; return IntPtr.Zero; });
+        mixer.ProcessFrame(playable, frame, data);
+        mixer.OnPlayableDestroy(playable);
+        Assert.Equal((playable, frame, data.Pointer), processed);
+        Assert.Equal(playable, destroyed);
+        Assert.Equal(Native.Methods<TransformTweenMixerBehaviour>(100663323, 100663317, 100663318), Native.Invoked(mixer));
+
+        // The game's quaternion arithmetic, called with no object.
+        static Quaternion At(IntPtr arg) => *(Quaternion*)arg;
+        GameAssembly.Define(Native.Method<TransformTweenMixerBehaviour>(100663319), 2, (self, args) =>
+            GameAssembly.Box(new Quaternion(At(args[0]).x - At(args[1]).x, At(args[0]).y, At(args[0]).z, At(args[1]).w)));
+        GameAssembly.Define(Native.Method<TransformTweenMixerBehaviour>(100663320), 2, (self, args) =>
+            GameAssembly.Box(new Quaternion(At(args[0]).x * *(float*)args[1], At(args[0]).y, At(args[0]).z, At(args[0]).w)));
+        GameAssembly.Define(Native.Method<TransformTweenMixerBehaviour>(100663321), 1, (self, args) => GameAssembly.Box(At(args[0]).w));
+        GameAssembly.Define(Native.Method<TransformTweenMixerBehaviour>(100663322), 1, (self, args) => GameAssembly.Box(new Quaternion(0, 0, 0, At(args[0]).x)));
+        var q = new Quaternion(1, 2, 3, 4);
+        var r = new Quaternion(5, 6, 7, 8);
+        Assert.Equal(new Quaternion(-4, 2, 3, 8), TransformTweenMixerBehaviour.AddQuaternions(q, r));
+        Assert.Equal(new Quaternion(3, 2, 3, 4), TransformTweenMixerBehaviour.ScaleQuaternion(q, 3));
+        Assert.Equal(4f, TransformTweenMixerBehaviour.QuaternionMagnitude(q));
+        Assert.Equal(new Quaternion(0, 0, 0, 1), TransformTweenMixerBehaviour.NormalizeQuaternion(q));
+        Assert.All(GameAssembly.Calls.TakeLast(4), call => Assert.Equal(IntPtr.Zero, call.Self));
     }
 
     [Fact]
@@ -252,7 +303,17 @@ public unsafe class JobTests
         var track = new TransformTweenTrack();
         track.GatherProperties(director, driver);
         Assert.Equal(new[] { director.Pointer, driver.Pointer }, GameAssembly.Calls.Last().Args);
-        Assert.Equal(Native.Methods<TransformTweenTrack>(100663326, 100663325), Native.Invoked(track));
+
+        var graph = new PlayableGraph { handle = 3, version = 4 };
+        var go = new GameObject(Native.New("GameObject"));
+        (PlayableGraph, IntPtr, int) mixed = default;
+        GameAssembly.Define(Native.Method<TransformTweenTrack>(100663324), 3, (self, args) =>
+        {
+            mixed = (*(PlayableGraph*)args[0], args[1], *(int*)args[2]);
+            return GameAssembly.Box(new Playable { handle = 9, version = 1 });
+        });
+        Assert.Equal((new Playable { handle = 9, version = 1 }, graph, go.Pointer, 2), (track.CreateTrackMixer(graph, go, 2), mixed.Item1, mixed.Item2, mixed.Item3));
+        Assert.Equal(Native.Methods<TransformTweenTrack>(100663326, 100663325, 100663324), Native.Invoked(track));
 
         // A native subclass's override runs in place of the track's own method.
         (IntPtr native, IntPtr overriding) = Native.Derived<TransformTweenTrack>(gather, 2);
@@ -288,6 +349,17 @@ public unsafe class JobTests
             (gradient.BlendMode, gradient.GradientType, gradient.Offset, gradient.EffectGradient.Pointer));
         gradient.EffectGradient = null;
         Assert.Null(gradient.EffectGradient);
+        GameAssembly.Define(Native.Method<UIGradient>(100663493), 1, (self, args) => { new UIGradient(self)._blendMode = *(UIGradient.Blend*)args[0]; return IntPtr.Zero; });
+        GameAssembly.Define(Native.Method<UIGradient>(100663497), 1, (self, args) => { new UIGradient(self)._gradientType = *(UIGradient.Type*)args[0]; return IntPtr.Zero; });
+        GameAssembly.Define(Native.Method<UIGradient>(100663499), 1, (self, args) => { new UIGradient(self)._offset = *(float*)args[0]; return IntPtr.Zero; });
+        gradient.BlendMode = UIGradient.Blend.Add;
+        gradient.GradientType = UIGradient.Type.Diamond;
+        gradient.Offset = 0.25f;
+        Assert.Equal((UIGradient.Blend.Add, UIGradient.Type.Diamond, 0.25f), (gradient._blendMode, gradient._gradientType, gradient._offset));
+
+        GameAssembly.Define(Native.Method<UIGradient>(100663501), 2, (self, args) =>
+            GameAssembly.Box(new Color(((Color*)args[0])->r, ((Color*)args[1])->g, ((Color*)args[0])->b, ((Color*)args[1])->a)));
+        Assert.Equal(new Color(1, 0.6f, 0.3f, 0.8f), gradient.BlendColor(new Color(1, 0.2f, 0.3f, 0.4f), new Color(0.5f, 0.6f, 0.7f, 0.8f)));
 
         IntPtr modify = Native.Method<UIGradient>(100663500);
         GameAssembly.Define(modify, 1, null);
@@ -295,7 +367,8 @@ public unsafe class JobTests
         BaseMeshEffect effect = gradient;
         effect.ModifyMesh(helper);
         Assert.Equal(new[] { helper.Pointer }, GameAssembly.Calls.Last().Args);
-        Assert.Equal(Native.Methods<UIGradient>(100663502, 100663492, 100663496, 100663498, 100663494, 100663495, 100663494, 100663500), Native.Invoked(gradient));
+        Assert.Equal(Native.Methods<UIGradient>(100663502, 100663492, 100663496, 100663498, 100663494, 100663495, 100663494, 100663493, 100663497, 100663499, 100663501, 100663500),
+            Native.Invoked(gradient));
 
         (IntPtr native, IntPtr overriding) = Native.Derived<UIGradient>(modify, 1);
         var derived = new UIGradient(native);
@@ -347,6 +420,14 @@ public unsafe class JobTests
         orbit.Start();
         orbit.LateUpdate();
         Assert.Equal(Native.Methods<csMouseOrbit>(100663304, 100663301, 100663302), Native.Invoked(orbit));
+
+        (IntPtr, float, float, float) clamped = default;
+        GameAssembly.Define(Native.Method<csMouseOrbit>(100663303), 3, (self, args) =>
+        {
+            clamped = (self, *(float*)args[0], *(float*)args[1], *(float*)args[2]);
+            return GameAssembly.Box(90f);
+        });
+        Assert.Equal((90f, (IntPtr.Zero, 370f, -90f, 90f)), (csMouseOrbit.ClampAngle(370, -90, 90), clamped));
     }
 
     [Fact]

@@ -118,6 +118,16 @@ public class UIGradient : BaseMeshEffect
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return *(Blend*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
+		[CallerCount(0)]
+		set
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr val = default(IntPtr);
+			IntPtr* intPtrargs = stackalloc IntPtr[1];
+			*intPtrargs = (IntPtr)(&value);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BlendMode_Public_set_Void_Blend_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrargs, ref val);
+			Il2CppException.RaiseExceptionIfNecessary(val);
+		}
 	}
 
 	public unsafe Gradient EffectGradient
@@ -158,6 +168,16 @@ public class UIGradient : BaseMeshEffect
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return *(Type*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
+		[CallerCount(0)]
+		set
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr val = default(IntPtr);
+			IntPtr* intPtrargs = stackalloc IntPtr[1];
+			*intPtrargs = (IntPtr)(&value);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_GradientType_Public_set_Void_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrargs, ref val);
+			Il2CppException.RaiseExceptionIfNecessary(val);
+		}
 	}
 
 	public unsafe float Offset
@@ -172,6 +192,16 @@ public class UIGradient : BaseMeshEffect
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
+		[CallerCount(0)]
+		set
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr val = default(IntPtr);
+			IntPtr* intPtrargs = stackalloc IntPtr[1];
+			*intPtrargs = (IntPtr)(&value);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Offset_Public_set_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrargs, ref val);
+			Il2CppException.RaiseExceptionIfNecessary(val);
+		}
 	}
 
 	[CallerCount(0)]
@@ -184,6 +214,19 @@ public class UIGradient : BaseMeshEffect
 		*intPtrargs = IL2CPP.Il2CppObjectBaseToPtr(helper);
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ModifyMesh_Public_Virtual_Void_VertexHelper_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrargs, ref val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
+	}
+
+	[CallerCount(0)]
+	public unsafe Color BlendColor(Color colorA, Color colorB)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr val = default(IntPtr);
+		IntPtr* intPtrargs = stackalloc IntPtr[2];
+		*intPtrargs = (IntPtr)(&colorA);
+		intPtrargs[1] = (IntPtr)(&colorB);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BlendColor_Private_Color_Color_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrargs, ref val);
+		Il2CppException.RaiseExceptionIfNecessary(val);
+		return *(Color*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 	}
 
 	[CallerCount(0)]
