@@ -57,9 +57,9 @@ public static unsafe class GameAssembly
 
     public static IntPtr il2cpp_class_from_name(string assembly, string namespaze, string name)
     {
-        string fullName = namespaze == "" ? name : namespaze + "." + name;
-        if (!classes.TryGetValue(assembly + "|" + fullName, out IntPtr klass))
-            classes[assembly + "|" + fullName] = klass = Handle(new Class { Name = fullName });
+        string fullName = namespaze == "" ? name : namespaze + "." + name, key = assembly + "|" + fullName;
+        if (!classes.TryGetValue(key, out IntPtr klass))
+            classes[key] = klass = Handle(new Class { Name = fullName });
         return klass;
     }
 
@@ -73,8 +73,11 @@ public static unsafe class GameAssembly
         Member(klass, "token " + token, c => new Method { Name = c.Name + " #" + token });
 
     // A method found by name and signature knows its parameter count from the signature.
-    public static IntPtr il2cpp_class_get_method_from_name(IntPtr klass, string name, string returnType, string[] parameterTypes) =>
-        Member(klass, $"method {returnType} {name}({string.Join(", ", parameterTypes)})", c => new Method { Name = $"{c.Name}.{name}({string.Join(", ", parameterTypes)})", Parameters = parameterTypes.Length });
+    public static IntPtr il2cpp_class_get_method_from_name(IntPtr klass, string name, string returnType, string[] parameterTypes)
+    {
+        string signature = $"{name}({string.Join(", ", parameterTypes)})";
+        return Member(klass, $"method {returnType} {signature}", c => new Method { Name = c.Name + "." + signature, Parameters = parameterTypes.Length });
+    }
 
     public static void il2cpp_runtime_class_init(IntPtr klass)
     {
