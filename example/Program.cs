@@ -22,7 +22,7 @@ unsafe
     var link = new LaunchURL();
     link.URL = "https://example.com/";
     Console.WriteLine($"distance {orbit.distance}, gravity {translate.gravity}, dir ({translate.dir.x}, {translate.dir.y}, {translate.dir.z}), URL {link.URL}");
-    Console.WriteLine($"ClampAngle(400, -90, 90) = {csMouseOrbit.ClampAngle(400, -90, 90)}");
+    Console.WriteLine($"ClampAngle(400, -90, 90) = {orbit.ClampAngle(400, -90, 90)}");
 
     try
     {

@@ -162,14 +162,14 @@ public class csMouseOrbit : MonoBehaviour
 	}
 
 	[CallerCount(0)]
-	public unsafe static float ClampAngle(float angle, float min, float max)
+	public unsafe float ClampAngle(float angle, float min, float max)
 	{
 		IntPtr* ptr = stackalloc IntPtr[3];
 		*ptr = (IntPtr)(&angle);
 		ptr[1] = (IntPtr)(&min);
 		ptr[2] = (IntPtr)(&max);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(csMouseOrbit.NativeMethodInfoPtr_ClampAngle_Private_Single_Single_Single_Single_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(csMouseOrbit.NativeMethodInfoPtr_ClampAngle_Private_Single_Single_Single_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(float*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}

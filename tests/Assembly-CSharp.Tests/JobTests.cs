@@ -427,7 +427,7 @@ public unsafe class JobTests
             clamped = (self, *(float*)args[0], *(float*)args[1], *(float*)args[2]);
             return GameAssembly.Box(90f);
         });
-        Assert.Equal((90f, (IntPtr.Zero, 370f, -90f, 90f)), (csMouseOrbit.ClampAngle(370, -90, 90), clamped));
+        Assert.Equal((90f, (orbit.Pointer, 370f, -90f, 90f)), (orbit.ClampAngle(370, -90, 90), clamped));
     }
 
     [Fact]
