@@ -22,18 +22,18 @@ public class TransformTweenClip : PlayableAsset
 		get
 		{
 			// The field offset is looked up in native metadata on every access.
-			nint fieldPtr = (nint)((byte*)(nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TransformTweenClip.NativeFieldInfoPtr_template));
-			nint num = *(nint*)fieldPtr;
+			nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TransformTweenClip.NativeFieldInfoPtr_template));
+			nint value = *(nint*)fieldPtr;
 			// A zero pointer reads as null. Otherwise each read builds a fresh wrapper, so two
 			// reads are not reference-equal.
-			return (num == (nint)0) ? null : new TransformTweenBehaviour(num);
+			return value == IntPtr.Zero ? null : new TransformTweenBehaviour(value);
 		}
 		set
 		{
-			nint objectPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The write barrier tells the native garbage collector about the new reference. The
 			// value goes through the converter without NotNull, so the template can be cleared.
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TransformTweenClip.NativeFieldInfoPtr_template)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(TransformTweenClip.NativeFieldInfoPtr_template)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -41,17 +41,17 @@ public class TransformTweenClip : PlayableAsset
 	{
 		get
 		{
-			nint fieldPtr = (nint)((byte*)(nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TransformTweenClip.NativeFieldInfoPtr_startLocation));
+			nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TransformTweenClip.NativeFieldInfoPtr_startLocation));
 			// Boxing copies the struct out of the native field, so changes to the returned value
 			// never reach the clip. The setter copies a value back into the field.
-			return new ExposedReference<Transform>(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ExposedReference<Transform>>.NativeClassPtr, fieldPtr));
+			return new ExposedReference<Transform>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ExposedReference<Transform>>.NativeClassPtr, fieldPtr));
 		}
 		set
 		{
-			nint fieldPtr = (nint)((byte*)(nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TransformTweenClip.NativeFieldInfoPtr_startLocation));
+			nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TransformTweenClip.NativeFieldInfoPtr_startLocation));
 			uint align = 0;
-			int size = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_value_size(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ExposedReference<Transform>>.NativeClassPtr, ref align);
-			Buffer.MemoryCopy((void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)value)), (void*)fieldPtr, size, size);
+			int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<ExposedReference<Transform>>.NativeClassPtr, ref align);
+			Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)), (void*)fieldPtr, size, size);
 		}
 	}
 
@@ -59,15 +59,15 @@ public class TransformTweenClip : PlayableAsset
 	{
 		get
 		{
-			nint fieldPtr = (nint)((byte*)(nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TransformTweenClip.NativeFieldInfoPtr_endLocation));
-			return new ExposedReference<Transform>(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ExposedReference<Transform>>.NativeClassPtr, fieldPtr));
+			nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TransformTweenClip.NativeFieldInfoPtr_endLocation));
+			return new ExposedReference<Transform>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ExposedReference<Transform>>.NativeClassPtr, fieldPtr));
 		}
 		set
 		{
-			nint fieldPtr = (nint)((byte*)(nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(TransformTweenClip.NativeFieldInfoPtr_endLocation));
+			nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TransformTweenClip.NativeFieldInfoPtr_endLocation));
 			uint align = 0;
-			int size = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_value_size(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ExposedReference<Transform>>.NativeClassPtr, ref align);
-			Buffer.MemoryCopy((void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)value)), (void*)fieldPtr, size, size);
+			int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<ExposedReference<Transform>>.NativeClassPtr, ref align);
+			Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)), (void*)fieldPtr, size, size);
 		}
 	}
 
@@ -76,29 +76,28 @@ public class TransformTweenClip : PlayableAsset
 		[CallerCount(0)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this));
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
-			nint* intPtr = null;
-			nint returnValue = IL2CPP.il2cpp_runtime_invoke(TransformTweenClip.NativeMethodInfoPtr_get_clipCaps_Public_Virtual_Final_New_get_ClipCaps_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)), (void**)intPtr, ref exc);
+			nint returnValue = IL2CPP.il2cpp_runtime_invoke(TransformTweenClip.NativeMethodInfoPtr_get_clipCaps_Public_Virtual_Final_New_get_ClipCaps_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native call returns a boxed ClipCaps, which is unboxed and read here.
-			return *(ClipCaps*)(void*)IL2CPP.il2cpp_object_unbox(returnValue);
+			return *(ClipCaps*)IL2CPP.il2cpp_object_unbox(returnValue);
 		}
 	}
 
 	[CallerCount(0)]
 	public override unsafe Playable CreatePlayable(PlayableGraph graph, GameObject owner)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this));
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
 		// The graph is a value and goes as a pointer to it; the owner goes as its object pointer.
 		nint* intPtr = stackalloc nint[2];
 		*intPtr = (nint)(&graph);
-		intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)owner);
+		intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(owner);
 		// The override for the native object's own class is invoked.
-		nint returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), TransformTweenClip.NativeMethodInfoPtr_CreatePlayable_Public_Virtual_Playable_PlayableGraph_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppObjectBase)this)), (void**)intPtr, ref exc);
+		nint returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TransformTweenClip.NativeMethodInfoPtr_CreatePlayable_Public_Virtual_Playable_PlayableGraph_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(Playable*)(void*)IL2CPP.il2cpp_object_unbox(returnValue);
+		return *(Playable*)IL2CPP.il2cpp_object_unbox(returnValue);
 	}
 
 	/// <summary>
@@ -127,11 +126,10 @@ public class TransformTweenClip : PlayableAsset
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 839945, XrefRangeEnd = 839952, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe TransformTweenClip() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TransformTweenClip>.NativeClassPtr))
 	{
-		nint** ptr = (nint**)(void*)0L;
 		nint exc = default(nint);
 		// The native object is allocated first, then its native constructor runs. A native
 		// exception surfaces as a managed throw.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)(void*)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

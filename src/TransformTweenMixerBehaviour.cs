@@ -27,10 +27,10 @@ public class TransformTweenMixerBehaviour : PlayableBehaviour
       // The field's byte offset comes from the runtime on each access and is added to the object's
       // native address. The NotNull conversion requires the wrapper to have a native object behind
       // it.
-      IntPtr d = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TransformTweenMixerBehaviour.NativeFieldInfoPtr_m_FirstFrameHappened));
+      IntPtr fieldPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TransformTweenMixerBehaviour.NativeFieldInfoPtr_m_FirstFrameHappened));
       // A bool is a value field, so it is read and written in place. It needs no GC write barrier,
       // unlike a reference field.
-      return *(bool*)d;
+      return *(bool*)fieldPtr;
     }
     set
     {
@@ -42,7 +42,7 @@ public class TransformTweenMixerBehaviour : PlayableBehaviour
   public override unsafe void ProcessFrame(Playable playable, FrameData info, Il2CppSystem.Object playerData)
   {
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    IntPtr d = default;
+    IntPtr exc = default;
     // The playable and the frame data are values and go as pointers to them; the player data goes
     // as its object pointer.
     IntPtr* ptr = stackalloc IntPtr[3];
@@ -50,66 +50,66 @@ public class TransformTweenMixerBehaviour : PlayableBehaviour
     ptr[1] = (IntPtr)(&info);
     ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(playerData);
     // Virtual, so the override for the native object's own class is invoked.
-    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TransformTweenMixerBehaviour.NativeMethodInfoPtr_ProcessFrame_Public_Virtual_Void_Playable_FrameData_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref d);
-    Il2CppException.RaiseExceptionIfNecessary(d);
+    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TransformTweenMixerBehaviour.NativeMethodInfoPtr_ProcessFrame_Public_Virtual_Void_Playable_FrameData_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+    Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
   [CallerCount(0)]
   public override unsafe void OnPlayableDestroy(Playable playable)
   {
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    IntPtr d = default;
+    IntPtr exc = default;
     IntPtr* ptr = stackalloc IntPtr[1];
     *ptr = (IntPtr)(&playable);
-    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TransformTweenMixerBehaviour.NativeMethodInfoPtr_OnPlayableDestroy_Public_Virtual_Void_Playable_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref d);
-    Il2CppException.RaiseExceptionIfNecessary(d);
+    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TransformTweenMixerBehaviour.NativeMethodInfoPtr_OnPlayableDestroy_Public_Virtual_Void_Playable_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+    Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
   [CallerCount(0)]
   public static unsafe Quaternion AddQuaternions(Quaternion first, Quaternion second)
   {
-    IntPtr d = default;
+    IntPtr exc = default;
     // Static, so no object is passed. Each value argument goes as a pointer to the value, and the
     // boxed result is unboxed.
     IntPtr* ptr = stackalloc IntPtr[2];
     *ptr = (IntPtr)(&first);
     ptr[1] = (IntPtr)(&second);
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(TransformTweenMixerBehaviour.NativeMethodInfoPtr_AddQuaternions_Private_Static_Quaternion_Quaternion_Quaternion_0, IntPtr.Zero, (void**)ptr, ref d);
-    Il2CppException.RaiseExceptionIfNecessary(d);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(TransformTweenMixerBehaviour.NativeMethodInfoPtr_AddQuaternions_Private_Static_Quaternion_Quaternion_Quaternion_0, IntPtr.Zero, (void**)ptr, ref exc);
+    Il2CppException.RaiseExceptionIfNecessary(exc);
     return *(Quaternion*)IL2CPP.il2cpp_object_unbox(result);
   }
 
   [CallerCount(0)]
   public static unsafe Quaternion ScaleQuaternion(Quaternion rotation, float multiplier)
   {
-    IntPtr d = default;
+    IntPtr exc = default;
     IntPtr* ptr = stackalloc IntPtr[2];
     *ptr = (IntPtr)(&rotation);
     ptr[1] = (IntPtr)(&multiplier);
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(TransformTweenMixerBehaviour.NativeMethodInfoPtr_ScaleQuaternion_Private_Static_Quaternion_Quaternion_Single_0, IntPtr.Zero, (void**)ptr, ref d);
-    Il2CppException.RaiseExceptionIfNecessary(d);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(TransformTweenMixerBehaviour.NativeMethodInfoPtr_ScaleQuaternion_Private_Static_Quaternion_Quaternion_Single_0, IntPtr.Zero, (void**)ptr, ref exc);
+    Il2CppException.RaiseExceptionIfNecessary(exc);
     return *(Quaternion*)IL2CPP.il2cpp_object_unbox(result);
   }
 
   [CallerCount(0)]
   public static unsafe float QuaternionMagnitude(Quaternion rotation)
   {
-    IntPtr d = default;
+    IntPtr exc = default;
     IntPtr* ptr = stackalloc IntPtr[1];
     *ptr = (IntPtr)(&rotation);
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(TransformTweenMixerBehaviour.NativeMethodInfoPtr_QuaternionMagnitude_Private_Static_Single_Quaternion_0, IntPtr.Zero, (void**)ptr, ref d);
-    Il2CppException.RaiseExceptionIfNecessary(d);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(TransformTweenMixerBehaviour.NativeMethodInfoPtr_QuaternionMagnitude_Private_Static_Single_Quaternion_0, IntPtr.Zero, (void**)ptr, ref exc);
+    Il2CppException.RaiseExceptionIfNecessary(exc);
     return *(float*)IL2CPP.il2cpp_object_unbox(result);
   }
 
   [CallerCount(0)]
   public static unsafe Quaternion NormalizeQuaternion(Quaternion rotation)
   {
-    IntPtr d = default;
+    IntPtr exc = default;
     IntPtr* ptr = stackalloc IntPtr[1];
     *ptr = (IntPtr)(&rotation);
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(TransformTweenMixerBehaviour.NativeMethodInfoPtr_NormalizeQuaternion_Private_Static_Quaternion_Quaternion_0, IntPtr.Zero, (void**)ptr, ref d);
-    Il2CppException.RaiseExceptionIfNecessary(d);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(TransformTweenMixerBehaviour.NativeMethodInfoPtr_NormalizeQuaternion_Private_Static_Quaternion_Quaternion_0, IntPtr.Zero, (void**)ptr, ref exc);
+    Il2CppException.RaiseExceptionIfNecessary(exc);
     return *(Quaternion*)IL2CPP.il2cpp_object_unbox(result);
   }
 
@@ -118,13 +118,13 @@ public class TransformTweenMixerBehaviour : PlayableBehaviour
   public unsafe TransformTweenMixerBehaviour() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TransformTweenMixerBehaviour>.NativeClassPtr))
   {
     // Receives any exception the native constructor throws. It stays zero on success.
-    IntPtr d = default;
+    IntPtr exc = default;
     // The chained this(...) has already allocated the native object. This call runs the class's
     // constructor on that object, with no arguments.
-    IL2CPP.il2cpp_runtime_invoke(TransformTweenMixerBehaviour.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref d);
+    IL2CPP.il2cpp_runtime_invoke(TransformTweenMixerBehaviour.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
     // Turns a native exception into a managed one. A failed constructor therefore never returns a
     // half-built wrapper silently.
-    Il2CppException.RaiseExceptionIfNecessary(d);
+    Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
   static TransformTweenMixerBehaviour()

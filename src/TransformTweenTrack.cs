@@ -16,16 +16,16 @@ public class TransformTweenTrack : TrackAsset
   [CallerCount(0)]
   public override unsafe Playable CreateTrackMixer(PlayableGraph graph, GameObject go, int inputCount)
   {
-    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    IntPtr d = default;
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+    IntPtr exc = default;
     // The graph and the input count are values and go as pointers to them; go goes as its object
     // pointer.
     IntPtr* ptr = stackalloc IntPtr[3];
     *ptr = (IntPtr)(&graph);
     ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(go);
     ptr[2] = (IntPtr)(&inputCount);
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TransformTweenTrack.NativeMethodInfoPtr_CreateTrackMixer_Public_Virtual_Playable_PlayableGraph_GameObject_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref d);
-    Il2CppException.RaiseExceptionIfNecessary(d);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TransformTweenTrack.NativeMethodInfoPtr_CreateTrackMixer_Public_Virtual_Playable_PlayableGraph_GameObject_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+    Il2CppException.RaiseExceptionIfNecessary(exc);
     // The native side returns the Playable boxed.
     return *(Playable*)IL2CPP.il2cpp_object_unbox(result);
   }
@@ -34,28 +34,28 @@ public class TransformTweenTrack : TrackAsset
   CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 840025, XrefRangeEnd = 840026, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
   public override unsafe void GatherProperties(PlayableDirector director, IPropertyCollector driver)
   {
-    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    IntPtr d = default;
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+    IntPtr exc = default;
     // One pointer slot per parameter, in declaration order: director first, then driver. The
     // runtime reads them by position, so swapping them passes each object as the wrong parameter.
     IntPtr* ptr = stackalloc IntPtr[2];
     *ptr = IL2CPP.Il2CppObjectBaseToPtr(director);
-    *(IntPtr*)((ulong)(ulong)ptr + checked((ulong)1u * (ulong)unchecked((uint)(sizeof(IntPtr))))) = IL2CPP.Il2CppObjectBaseToPtr(driver);
+    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(driver);
     // Resolves the override for the native object's actual class before invoking. A subclass's
     // GatherProperties runs instead of always this class's.
-    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TransformTweenTrack.NativeMethodInfoPtr_GatherProperties_Public_Virtual_Void_PlayableDirector_IPropertyCollector_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref d);
+    IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TransformTweenTrack.NativeMethodInfoPtr_GatherProperties_Public_Virtual_Void_PlayableDirector_IPropertyCollector_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
     // Rethrows any native exception as a managed one after the call.
-    Il2CppException.RaiseExceptionIfNecessary(d);
+    Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
   [CallerCount(0),
   CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 840026, XrefRangeEnd = 840030, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
   public unsafe TransformTweenTrack() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TransformTweenTrack>.NativeClassPtr))
   {
-    IntPtr d = default;
+    IntPtr exc = default;
     // Runs the native constructor on the object allocated by the chained this(...).
-    IL2CPP.il2cpp_runtime_invoke(TransformTweenTrack.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref d);
-    Il2CppException.RaiseExceptionIfNecessary(d);
+    IL2CPP.il2cpp_runtime_invoke(TransformTweenTrack.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+    Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
   public TransformTweenTrack(IntPtr pointer) : base(pointer)
