@@ -35,7 +35,7 @@ public class CFX_AutoDestructShuriken : MonoBehaviour
 		IntPtr intPtr = default(IntPtr);
 		// The method takes no arguments, so the argument array is null. The native side writes any
 		// thrown exception into intPtr.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CFX_AutoDestructShuriken.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(CFX_AutoDestructShuriken.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 		// Turns a native exception into a managed throw. The return value of a void method carries
 		// nothing.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -49,7 +49,6 @@ public class CFX_AutoDestructShuriken : MonoBehaviour
 		IntPtr intPtr = default(IntPtr);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CFX_AutoDestructShuriken.NativeMethodInfoPtr_CheckIfAlive_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		IntPtr intPtr3 = intPtr2;
 		Il2CppSystem.Collections.IEnumerator enumerator;
 		// A zero pointer means the native method returned null. Only non-null results are wrapped,
 		// so callers get null rather than a proxy around nothing.
@@ -61,7 +60,7 @@ public class CFX_AutoDestructShuriken : MonoBehaviour
 		{
 			// The returned object is the native coroutine state object, wrapped only through its
 			// IEnumerator interface.
-			enumerator = new Il2CppSystem.Collections.IEnumerator(intPtr3);
+			enumerator = new Il2CppSystem.Collections.IEnumerator(intPtr2);
 		}
 		return enumerator;
 	}
@@ -71,7 +70,7 @@ public class CFX_AutoDestructShuriken : MonoBehaviour
 	public unsafe CFX_AutoDestructShuriken() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CFX_AutoDestructShuriken>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CFX_AutoDestructShuriken.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(CFX_AutoDestructShuriken.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -127,8 +126,8 @@ public class CFX_AutoDestructShuriken : MonoBehaviour
 		{
 			get
 			{
-				nint field_ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CFX_AutoDestructShuriken._CheckIfAlive_d__2.NativeFieldInfoPtr___2__current);
-				IntPtr intPtr = *(IntPtr*)field_ptr;
+				nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CFX_AutoDestructShuriken._CheckIfAlive_d__2.NativeFieldInfoPtr___2__current);
+				IntPtr intPtr = *(IntPtr*)fieldPtr;
 				Il2CppSystem.Object @object;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -155,8 +154,8 @@ public class CFX_AutoDestructShuriken : MonoBehaviour
 		{
 			get
 			{
-				nint field_ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CFX_AutoDestructShuriken._CheckIfAlive_d__2.NativeFieldInfoPtr___4__this);
-				IntPtr intPtr = *(IntPtr*)field_ptr;
+				nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CFX_AutoDestructShuriken._CheckIfAlive_d__2.NativeFieldInfoPtr___4__this);
+				IntPtr intPtr = *(IntPtr*)fieldPtr;
 				CFX_AutoDestructShuriken @object;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -181,8 +180,8 @@ public class CFX_AutoDestructShuriken : MonoBehaviour
 		{
 			get
 			{
-				nint field_ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CFX_AutoDestructShuriken._CheckIfAlive_d__2.NativeFieldInfoPtr__ps_5__2);
-				IntPtr intPtr = *(IntPtr*)field_ptr;
+				nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CFX_AutoDestructShuriken._CheckIfAlive_d__2.NativeFieldInfoPtr__ps_5__2);
+				IntPtr intPtr = *(IntPtr*)fieldPtr;
 				ParticleSystem particleSystem;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -209,7 +208,7 @@ public class CFX_AutoDestructShuriken : MonoBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CFX_AutoDestructShuriken._CheckIfAlive_d__2.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(CFX_AutoDestructShuriken._CheckIfAlive_d__2.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -240,7 +239,6 @@ public class CFX_AutoDestructShuriken : MonoBehaviour
 				IntPtr intPtr = default(IntPtr);
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CFX_AutoDestructShuriken._CheckIfAlive_d__2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
 				Il2CppSystem.Object @object;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -248,7 +246,7 @@ public class CFX_AutoDestructShuriken : MonoBehaviour
 				}
 				else
 				{
-					@object = new Il2CppSystem.Object(intPtr3);
+					@object = new Il2CppSystem.Object(intPtr2);
 				}
 				return @object;
 			}
@@ -260,7 +258,7 @@ public class CFX_AutoDestructShuriken : MonoBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CFX_AutoDestructShuriken._CheckIfAlive_d__2.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(CFX_AutoDestructShuriken._CheckIfAlive_d__2.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -274,7 +272,6 @@ public class CFX_AutoDestructShuriken : MonoBehaviour
 				IntPtr intPtr = default(IntPtr);
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CFX_AutoDestructShuriken._CheckIfAlive_d__2.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
 				Il2CppSystem.Object @object;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -282,7 +279,7 @@ public class CFX_AutoDestructShuriken : MonoBehaviour
 				}
 				else
 				{
-					@object = new Il2CppSystem.Object(intPtr3);
+					@object = new Il2CppSystem.Object(intPtr2);
 				}
 				return @object;
 			}
@@ -317,7 +314,7 @@ public class CFX_AutoDestructShuriken : MonoBehaviour
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = (IntPtr)(&state);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CFX_AutoDestructShuriken._CheckIfAlive_d__2.NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(CFX_AutoDestructShuriken._CheckIfAlive_d__2.NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

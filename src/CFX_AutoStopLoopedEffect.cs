@@ -11,7 +11,7 @@ public class CFX_AutoStopLoopedEffect : UnityEngine.MonoBehaviour
     {
         get
         {
-            System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(CFX_AutoStopLoopedEffect.NativeFieldInfoPtr_effectDuration));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(CFX_AutoStopLoopedEffect.NativeFieldInfoPtr_effectDuration));
             return *(float*)intPtr;
         }
         set
@@ -24,7 +24,7 @@ public class CFX_AutoStopLoopedEffect : UnityEngine.MonoBehaviour
     {
         get
         {
-            System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(CFX_AutoStopLoopedEffect.NativeFieldInfoPtr_d));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(CFX_AutoStopLoopedEffect.NativeFieldInfoPtr_d));
             return *(float*)intPtr;
         }
         set
@@ -37,7 +37,7 @@ public class CFX_AutoStopLoopedEffect : UnityEngine.MonoBehaviour
     public unsafe void OnEnable()
     {
         IntPtr intPtr = default;
-        IL2CPP.il2cpp_runtime_invoke(CFX_AutoStopLoopedEffect.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(CFX_AutoStopLoopedEffect.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -46,7 +46,7 @@ public class CFX_AutoStopLoopedEffect : UnityEngine.MonoBehaviour
     public unsafe void Update()
     {
         IntPtr intPtr = default;
-        IL2CPP.il2cpp_runtime_invoke(CFX_AutoStopLoopedEffect.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(CFX_AutoStopLoopedEffect.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -55,7 +55,7 @@ public class CFX_AutoStopLoopedEffect : UnityEngine.MonoBehaviour
     public unsafe CFX_AutoStopLoopedEffect() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CFX_AutoStopLoopedEffect>.NativeClassPtr))
     {
         IntPtr intPtr = default;
-        IL2CPP.il2cpp_runtime_invoke(CFX_AutoStopLoopedEffect.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(CFX_AutoStopLoopedEffect.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

@@ -73,11 +73,11 @@ public class CFX_Demo_Translate : MonoBehaviour
     {
         get
         {
-            return *(float*)(IntPtr)checked(unchecked((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)((long)IL2CPP.il2cpp_field_get_offset(CFX_Demo_Translate.NativeFieldInfoPtr_speed))));
+            return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CFX_Demo_Translate.NativeFieldInfoPtr_speed));
         }
         set
         {
-            *(float*)(IntPtr)checked(unchecked((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)((long)IL2CPP.il2cpp_field_get_offset(CFX_Demo_Translate.NativeFieldInfoPtr_speed)))) = value;
+            *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CFX_Demo_Translate.NativeFieldInfoPtr_speed)) = value;
         }
     }
 
@@ -85,11 +85,11 @@ public class CFX_Demo_Translate : MonoBehaviour
     {
         get
         {
-            return *(Vector3*)(IntPtr)checked(unchecked((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)((long)IL2CPP.il2cpp_field_get_offset(CFX_Demo_Translate.NativeFieldInfoPtr_rotation))));
+            return *(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CFX_Demo_Translate.NativeFieldInfoPtr_rotation));
         }
         set
         {
-            *(Vector3*)(IntPtr)checked(unchecked((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)((long)IL2CPP.il2cpp_field_get_offset(CFX_Demo_Translate.NativeFieldInfoPtr_rotation)))) = value;
+            *(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CFX_Demo_Translate.NativeFieldInfoPtr_rotation)) = value;
         }
     }
 
@@ -97,11 +97,11 @@ public class CFX_Demo_Translate : MonoBehaviour
     {
         get
         {
-            return *(Vector3*)(IntPtr)checked(unchecked((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)((long)IL2CPP.il2cpp_field_get_offset(CFX_Demo_Translate.NativeFieldInfoPtr_axis))));
+            return *(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CFX_Demo_Translate.NativeFieldInfoPtr_axis));
         }
         set
         {
-            *(Vector3*)(IntPtr)checked(unchecked((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)((long)IL2CPP.il2cpp_field_get_offset(CFX_Demo_Translate.NativeFieldInfoPtr_axis)))) = value;
+            *(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CFX_Demo_Translate.NativeFieldInfoPtr_axis)) = value;
         }
     }
 
@@ -109,11 +109,11 @@ public class CFX_Demo_Translate : MonoBehaviour
     {
         get
         {
-            return *(sbyte*)(IntPtr)checked(unchecked((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)((long)IL2CPP.il2cpp_field_get_offset(CFX_Demo_Translate.NativeFieldInfoPtr_gravity)))) != 0;
+            return *(sbyte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CFX_Demo_Translate.NativeFieldInfoPtr_gravity)) != 0;
         }
         set
         {
-            *(sbyte*)(IntPtr)checked(unchecked((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)((long)IL2CPP.il2cpp_field_get_offset(CFX_Demo_Translate.NativeFieldInfoPtr_gravity)))) = (sbyte)(value ? 1 : 0);
+            *(sbyte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CFX_Demo_Translate.NativeFieldInfoPtr_gravity)) = (sbyte)(value ? 1 : 0);
         }
     }
 
@@ -121,11 +121,11 @@ public class CFX_Demo_Translate : MonoBehaviour
     {
         get
         {
-            return *(Vector3*)(IntPtr)checked(unchecked((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)((long)IL2CPP.il2cpp_field_get_offset(CFX_Demo_Translate.NativeFieldInfoPtr_dir))));
+            return *(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CFX_Demo_Translate.NativeFieldInfoPtr_dir));
         }
         set
         {
-            *(Vector3*)(IntPtr)checked(unchecked((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)((long)IL2CPP.il2cpp_field_get_offset(CFX_Demo_Translate.NativeFieldInfoPtr_dir)))) = value;
+            *(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CFX_Demo_Translate.NativeFieldInfoPtr_dir)) = value;
         }
     }
 }

@@ -16,7 +16,7 @@ public class ParticleStopper : MonoBehaviour
         // Throws before invoking if no native object is attached.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ParticleStopper.NativeMethodInfoPtr_Stop_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(ParticleStopper.NativeMethodInfoPtr_Stop_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
         // A native exception comes back in intPtr and is rethrown as managed.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
@@ -27,7 +27,7 @@ public class ParticleStopper : MonoBehaviour
     {
         // The chained constructor allocated the object; this runs its native constructor.
         IntPtr intPtr = default(IntPtr);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ParticleStopper.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(ParticleStopper.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
