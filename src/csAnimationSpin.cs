@@ -14,7 +14,7 @@ public class csAnimationSpin : MonoBehaviour
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_an);
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 			Animation animation;
-			if (intPtr2 != (IntPtr)0)
+			if (intPtr2 != IntPtr.Zero)
 			{
 				animation = new Animation(intPtr2);
 			}

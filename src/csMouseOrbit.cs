@@ -14,7 +14,7 @@ public class csMouseOrbit : MonoBehaviour
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Target);
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 			Transform transform;
-			if (intPtr2 != (IntPtr)0)
+			if (intPtr2 != IntPtr.Zero)
 			{
 				transform = new Transform(intPtr2);
 			}

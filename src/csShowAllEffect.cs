@@ -8,7 +8,7 @@ using UnityEngine.UI;
 
 public class csShowAllEffect : MonoBehaviour
 {
-	public csShowAllEffect(IntPtr pointer) : base((IntPtr)pointer)
+	public csShowAllEffect(IntPtr pointer) : base(pointer)
 	{
 	}
 
@@ -16,18 +16,18 @@ public class csShowAllEffect : MonoBehaviour
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EffectName);
-			IntPtr intPtr = *(IntPtr*)(void*)num;
+			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EffectName);
+			IntPtr intPtr = *(IntPtr*)fieldPtr;
 			if (intPtr != IntPtr.Zero)
 			{
 				return new Il2CppStringArray(intPtr);
 			}
-			return (Il2CppStringArray)null;
+			return null;
 		}
 		set
 		{
-			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EffectName), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EffectName), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -35,18 +35,18 @@ public class csShowAllEffect : MonoBehaviour
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Effect);
-			IntPtr intPtr = *(IntPtr*)(void*)num;
+			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Effect);
+			IntPtr intPtr = *(IntPtr*)fieldPtr;
 			if (intPtr != IntPtr.Zero)
 			{
 				return new Il2CppReferenceArray<Transform>(intPtr);
 			}
-			return (Il2CppReferenceArray<Transform>)null;
+			return null;
 		}
 		set
 		{
-			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Effect), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Effect), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -54,18 +54,18 @@ public class csShowAllEffect : MonoBehaviour
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Text1);
-			IntPtr intPtr = *(IntPtr*)(void*)num;
+			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Text1);
+			IntPtr intPtr = *(IntPtr*)fieldPtr;
 			if (intPtr != IntPtr.Zero)
 			{
 				return new Text(intPtr);
 			}
-			return (Text)null;
+			return null;
 		}
 		set
 		{
-			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Text1), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Text1), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -73,12 +73,12 @@ public class csShowAllEffect : MonoBehaviour
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_i);
-			return *(int*)(void*)num;
+			IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_i);
+			return *(int*)fieldPtr;
 		}
 		set
 		{
-			*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_i)) = value;
+			*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_i)) = value;
 		}
 	}
 
@@ -86,20 +86,20 @@ public class csShowAllEffect : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 839827, XrefRangeEnd = 839835, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Start()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-		IntPtr num = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 839835, XrefRangeEnd = 839863, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Update()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-		IntPtr num = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(290)]
@@ -107,9 +107,9 @@ public class csShowAllEffect : MonoBehaviour
 	public unsafe csShowAllEffect()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<csShowAllEffect>.NativeClassPtr))
 	{
-		IntPtr num = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	private static readonly IntPtr NativeFieldInfoPtr_EffectName;
