@@ -17,8 +17,8 @@ public class BackgroundsChanger : MonoBehaviour
     {
       // The runtime's field offset is added to the object's native address. The four bytes there
       // are then read as a float.
-      IntPtr d = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BackgroundsChanger.NativeFieldInfoPtr_windowDpi));
-      return *(float*)d;
+      IntPtr fieldPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BackgroundsChanger.NativeFieldInfoPtr_windowDpi));
+      return *(float*)fieldPtr;
     }
     set
     {
@@ -30,9 +30,9 @@ public class BackgroundsChanger : MonoBehaviour
   {
     get
     {
-      IntPtr d = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BackgroundsChanger.NativeFieldInfoPtr_SceneObjects));
+      IntPtr fieldPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BackgroundsChanger.NativeFieldInfoPtr_SceneObjects));
       // The field holds a native array reference, not the array itself.
-      IntPtr value = *(IntPtr*)d;
+      IntPtr value = *(IntPtr*)fieldPtr;
       // A zero reference maps to null. Otherwise each get builds a new wrapper, so two reads
       // return different managed objects over the same native array.
       return value == IntPtr.Zero ? null : new Il2CppReferenceArray<GameObject>(value);
@@ -41,11 +41,11 @@ public class BackgroundsChanger : MonoBehaviour
     {
       // The object's base address is needed twice here: as the owner passed to the barrier, and to
       // compute the field's address.
-      IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       // A reference store must go through the GC write barrier so the native collector sees the
       // new array. A raw pointer write like the value fields use would skip this. A null value
       // stores zero.
-      IL2CPP.il2cpp_gc_wbarrier_set_field(d, (IntPtr)((byte*)d + (int)IL2CPP.il2cpp_field_get_offset(BackgroundsChanger.NativeFieldInfoPtr_SceneObjects)), IL2CPP.Il2CppObjectBaseToPtr(value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(BackgroundsChanger.NativeFieldInfoPtr_SceneObjects)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -53,10 +53,10 @@ public class BackgroundsChanger : MonoBehaviour
   {
     get
     {
-      IntPtr d = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BackgroundsChanger.NativeFieldInfoPtr_Prefab));
+      IntPtr fieldPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BackgroundsChanger.NativeFieldInfoPtr_Prefab));
       // A plain 32-bit integer read in place. Any range or meaning is enforced only by native
       // code.
-      return *(int*)d;
+      return *(int*)fieldPtr;
     }
     set
     {
@@ -68,10 +68,10 @@ public class BackgroundsChanger : MonoBehaviour
   {
     get
     {
-      IntPtr d = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BackgroundsChanger.NativeFieldInfoPtr_ActiveObject));
+      IntPtr fieldPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BackgroundsChanger.NativeFieldInfoPtr_ActiveObject));
       // A plain 32-bit integer, read and written in place with no bounds check against
       // SceneObjects.
-      return *(int*)d;
+      return *(int*)fieldPtr;
     }
     set
     {
@@ -83,9 +83,9 @@ public class BackgroundsChanger : MonoBehaviour
   {
     get
     {
-      IntPtr d = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BackgroundsChanger.NativeFieldInfoPtr_GUIswitcher));
+      IntPtr fieldPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BackgroundsChanger.NativeFieldInfoPtr_GUIswitcher));
       // A one-byte bool read in place. Like the other value fields, it needs no write barrier.
-      return *(bool*)d;
+      return *(bool*)fieldPtr;
     }
     set
     {
@@ -97,53 +97,53 @@ public class BackgroundsChanger : MonoBehaviour
   CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 840030, XrefRangeEnd = 840034, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
   public unsafe void Start()
   {
-    IntPtr d = default;
+    IntPtr exc = default;
     // Invokes the native Start directly with no arguments. Each call to this wrapper runs it
     // again.
-    IL2CPP.il2cpp_runtime_invoke(BackgroundsChanger.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref d);
-    Il2CppException.RaiseExceptionIfNecessary(d);
+    IL2CPP.il2cpp_runtime_invoke(BackgroundsChanger.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+    Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
   [CallerCount(0),
   CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 840034, XrefRangeEnd = 840037, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
   public unsafe void Update()
   {
-    IntPtr d = default;
+    IntPtr exc = default;
     // Invokes the native Update once per call. Native exceptions are rethrown by the next line.
-    IL2CPP.il2cpp_runtime_invoke(BackgroundsChanger.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref d);
-    Il2CppException.RaiseExceptionIfNecessary(d);
+    IL2CPP.il2cpp_runtime_invoke(BackgroundsChanger.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+    Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
   [CallerCount(0),
   CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 840037, XrefRangeEnd = 840059, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
   public unsafe void OnGUI()
   {
-    IntPtr d = default;
+    IntPtr exc = default;
     // Invokes the native OnGUI, which draws the on-screen menu. It is valid only while Unity is
     // processing GUI events.
-    IL2CPP.il2cpp_runtime_invoke(BackgroundsChanger.NativeMethodInfoPtr_OnGUI_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref d);
-    Il2CppException.RaiseExceptionIfNecessary(d);
+    IL2CPP.il2cpp_runtime_invoke(BackgroundsChanger.NativeMethodInfoPtr_OnGUI_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+    Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
   [CallerCount(0)]
   public unsafe void Counter(int value)
   {
-    IntPtr d = default;
+    IntPtr exc = default;
     // A value argument is passed as a pointer to the value.
     IntPtr* ptr = stackalloc IntPtr[1];
     *ptr = (IntPtr)(&value);
-    IL2CPP.il2cpp_runtime_invoke(BackgroundsChanger.NativeMethodInfoPtr_Counter_Private_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref d);
-    Il2CppException.RaiseExceptionIfNecessary(d);
+    IL2CPP.il2cpp_runtime_invoke(BackgroundsChanger.NativeMethodInfoPtr_Counter_Private_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+    Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
   [CallerCount(0),
   CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 840069, XrefRangeEnd = 840070, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
   public unsafe BackgroundsChanger() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BackgroundsChanger>.NativeClassPtr))
   {
-    IntPtr d = default;
+    IntPtr exc = default;
     // Runs the native constructor on the object allocated by the chained this(...).
-    IL2CPP.il2cpp_runtime_invoke(BackgroundsChanger.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref d);
-    Il2CppException.RaiseExceptionIfNecessary(d);
+    IL2CPP.il2cpp_runtime_invoke(BackgroundsChanger.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+    Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
   public BackgroundsChanger(IntPtr pointer) : base(pointer)
