@@ -1,5 +1,4 @@
 using System;
-using IL2CPP = Il2CppInterop.Runtime.IL2CPP;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using UnityEngine;
@@ -18,9 +17,8 @@ public class LaunchURL : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // The method takes no arguments, so no argument array is passed.
-        IntPtr* data = null;
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(LaunchURL.NativeMethodInfoPtr_urlLinkOrWeb_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)data, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(LaunchURL.NativeMethodInfoPtr_urlLinkOrWeb_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
         // Any exception raised in native code is rethrown here as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
@@ -29,9 +27,8 @@ public class LaunchURL : MonoBehaviour
     [CachedScanResults(RefRangeStart = 19025, RefRangeEnd = 19315, XrefRangeStart = 19025, XrefRangeEnd = 19315, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe LaunchURL() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LaunchURL>.NativeClassPtr))
     {
-        IntPtr* data = null;
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(LaunchURL.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)data, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(LaunchURL.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -41,9 +38,9 @@ public class LaunchURL : MonoBehaviour
         // on it.
         Il2CppClassPointerStore<LaunchURL>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Michsky.LSS", "LaunchURL");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LaunchURL>.NativeClassPtr);
-        LaunchURL.NativeFieldInfoPtr_URL = (IntPtr)IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LaunchURL>.NativeClassPtr, "URL");
-        LaunchURL.NativeMethodInfoPtr_urlLinkOrWeb_Public_Void_0 = (IntPtr)IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LaunchURL>.NativeClassPtr, 100663446);
-        LaunchURL.NativeMethodInfoPtr__ctor_Public_Void_0 = (IntPtr)IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LaunchURL>.NativeClassPtr, 100663447);
+        LaunchURL.NativeFieldInfoPtr_URL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LaunchURL>.NativeClassPtr, "URL");
+        LaunchURL.NativeMethodInfoPtr_urlLinkOrWeb_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LaunchURL>.NativeClassPtr, 100663446);
+        LaunchURL.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LaunchURL>.NativeClassPtr, 100663447);
     }
 
     // string URL

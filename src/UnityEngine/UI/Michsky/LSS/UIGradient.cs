@@ -57,11 +57,9 @@ public class UIGradient : BaseMeshEffect
 	{
 		get
 		{
-			Gradient result = default(Gradient);
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr value = *(IntPtr*)((long)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__effectGradient));
-			result = ((value == IntPtr.Zero) ? null : new Gradient(value));
-			return result;
+			return value == IntPtr.Zero ? null : new Gradient(value);
 		}
 		set
 		{
@@ -113,10 +111,9 @@ public class UIGradient : BaseMeshEffect
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr val = default(IntPtr);
-			void** intPtrargs = null;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BlendMode_Public_get_Blend_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrargs, ref val);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BlendMode_Public_get_Blend_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
-			return *(Blend*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(Blend*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 		[CallerCount(0)]
 		set
@@ -138,10 +135,9 @@ public class UIGradient : BaseMeshEffect
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr val = default(IntPtr);
-			void** intPtrargs = null;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EffectGradient_Public_get_Gradient_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrargs, ref val);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EffectGradient_Public_get_Gradient_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
-			return (!(ptr == IntPtr.Zero)) ? new Gradient(ptr) : null;
+			return ptr == IntPtr.Zero ? null : new Gradient(ptr);
 		}
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 841766, XrefRangeEnd = 841769)]
@@ -163,10 +159,9 @@ public class UIGradient : BaseMeshEffect
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr val = default(IntPtr);
-			void** intPtrargs = null;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GradientType_Public_get_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrargs, ref val);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GradientType_Public_get_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
-			return *(Type*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(Type*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 		[CallerCount(0)]
 		set
@@ -187,10 +182,9 @@ public class UIGradient : BaseMeshEffect
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr val = default(IntPtr);
-			void** intPtrargs = null;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Offset_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrargs, ref val);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Offset_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
-			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 		[CallerCount(0)]
 		set
@@ -226,7 +220,7 @@ public class UIGradient : BaseMeshEffect
 		intPtrargs[1] = (IntPtr)(&colorB);
 		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BlendColor_Private_Color_Color_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrargs, ref val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
-		return *(Color*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+		return *(Color*)IL2CPP.il2cpp_object_unbox(ptr);
 	}
 
 	[CallerCount(0)]
@@ -235,8 +229,7 @@ public class UIGradient : BaseMeshEffect
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UIGradient>.NativeClassPtr))
 	{
 		IntPtr val = default(IntPtr);
-		void** intPtrargs = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrargs, ref val);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
