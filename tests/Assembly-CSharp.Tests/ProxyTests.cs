@@ -14,13 +14,13 @@ using Xunit;
 using Routine = CFX_AutoDestructShuriken._CheckIfAlive_d__2;
 
 /// <summary>
-/// One test a job: each proxy's fields land in its own native fields and read back, and each of its
+/// One test a proxy: its fields land in its own native fields and read back, and each of its
 /// methods reaches its own native method with this object.
 /// </summary>
-public unsafe class JobTests
+public unsafe class ProxyTests
 {
     [Fact]
-    public void BackgroundsChanger_job()
+    public void BackgroundsChanger_proxy()
     {
         var changer = new BackgroundsChanger();
         var scenes = new Il2CppReferenceArray<GameObject>(Native.New("GameObject[]"));
@@ -47,7 +47,7 @@ public unsafe class JobTests
     }
 
     [Fact]
-    public void Panel_job()
+    public void Panel_proxy()
     {
         var panel = new Panel();
         var others = new Il2CppReferenceArray<GameObject>(Native.New("GameObject[]"));
@@ -62,7 +62,7 @@ public unsafe class JobTests
     }
 
     [Fact]
-    public void PanelControl_job()
+    public void PanelControl_proxy()
     {
         var control = new PanelControl();
         var panels = new Il2CppSystem.Collections.Generic.List<GameObject>(Native.New("List<GameObject>"));
@@ -95,7 +95,7 @@ public unsafe class JobTests
     }
 
     [Fact]
-    public void CFX_AutoDestructShuriken_job()
+    public void CFX_AutoDestructShuriken_proxy()
     {
         var shuriken = new CFX_AutoDestructShuriken();
         shuriken.OnlyDeactivate = true;
@@ -139,7 +139,7 @@ public unsafe class JobTests
     }
 
     [Fact]
-    public void CFX_AutoStopLoopedEffect_job()
+    public void CFX_AutoStopLoopedEffect_proxy()
     {
         var effect = new CFX_AutoStopLoopedEffect();
         effect.effectDuration = 2.5f;
@@ -153,7 +153,7 @@ public unsafe class JobTests
     }
 
     [Fact]
-    public void CFX_Demo_Translate_job()
+    public void CFX_Demo_Translate_proxy()
     {
         var translate = new CFX_Demo_Translate();
         translate.speed = 3f;
@@ -175,7 +175,7 @@ public unsafe class JobTests
     }
 
     [Fact]
-    public void LaunchURL_job()
+    public void LaunchURL_proxy()
     {
         var link = new LaunchURL();
         link.URL = "https://example.com/";
@@ -190,7 +190,7 @@ public unsafe class JobTests
     }
 
     [Fact]
-    public void SpinnerItem_job()
+    public void SpinnerItem_proxy()
     {
         var spinner = new SpinnerItem();
         var screen = new LoadingScreen(Native.New("LoadingScreen"));
@@ -211,7 +211,7 @@ public unsafe class JobTests
     }
 
     [Fact]
-    public void ParticleStopper_job()
+    public void ParticleStopper_proxy()
     {
         var stopper = new ParticleStopper();
         stopper.Stop();
@@ -219,7 +219,7 @@ public unsafe class JobTests
     }
 
     [Fact]
-    public void TransformTweenClip_job()
+    public void TransformTweenClip_proxy()
     {
         var clip = new TransformTweenClip();
         var template = new TransformTweenBehaviour(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TransformTweenBehaviour>.NativeClassPtr));
@@ -256,7 +256,7 @@ public unsafe class JobTests
     }
 
     [Fact]
-    public void TransformTweenMixerBehaviour_job()
+    public void TransformTweenMixerBehaviour_proxy()
     {
         var mixer = new TransformTweenMixerBehaviour();
         mixer.m_FirstFrameHappened = true;
@@ -294,7 +294,7 @@ public unsafe class JobTests
     }
 
     [Fact]
-    public void TransformTweenTrack_job()
+    public void TransformTweenTrack_proxy()
     {
         IntPtr gather = Native.Method<TransformTweenTrack>(100663325);
         GameAssembly.Define(gather, 2, null);
@@ -324,7 +324,7 @@ public unsafe class JobTests
     }
 
     [Fact]
-    public void UIGradient_job()
+    public void UIGradient_proxy()
     {
         var gradient = new UIGradient();
         var colours = new Gradient(Native.New("Gradient"));
@@ -377,7 +377,7 @@ public unsafe class JobTests
     }
 
     [Fact]
-    public void csAnimationSpin_job()
+    public void csAnimationSpin_proxy()
     {
         var spin = new csAnimationSpin();
         var animation = new Animation(Native.New("Animation"));
@@ -390,7 +390,7 @@ public unsafe class JobTests
     }
 
     [Fact]
-    public void csDestroyEffect_job()
+    public void csDestroyEffect_proxy()
     {
         var effect = new csDestroyEffect();
         effect.Update();
@@ -398,7 +398,7 @@ public unsafe class JobTests
     }
 
     [Fact]
-    public void csMouseOrbit_job()
+    public void csMouseOrbit_proxy()
     {
         var orbit = new csMouseOrbit();
         var target = new Transform(Native.New("Transform"));
@@ -431,7 +431,7 @@ public unsafe class JobTests
     }
 
     [Fact]
-    public void csParticleMove_job()
+    public void csParticleMove_proxy()
     {
         var move = new csParticleMove();
         move.speed = 9;
@@ -443,7 +443,7 @@ public unsafe class JobTests
     }
 
     [Fact]
-    public void csShowAllEffect_job()
+    public void csShowAllEffect_proxy()
     {
         var show = new csShowAllEffect();
         var names = new Il2CppStringArray(Native.New("String[]"));

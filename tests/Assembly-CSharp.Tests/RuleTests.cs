@@ -5,7 +5,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// The rules that every job rests on.
+/// The rules that every proxy rests on.
 /// </summary>
 public unsafe class RuleTests
 {
